@@ -1,0 +1,11 @@
+namespace WpfApp1
+{
+    using System.Windows;
+    using System.Windows.Media.Animation;
+
+    /// <summary>
+    /// Page1
+    /// </summary>
+    public partial class Page1 : System.Windows.Controls.Page {
+    }
+}
