@@ -18,5 +18,39 @@ namespace WpfApp1
         public Page3 page3;
         public Page4 page4;
         public Page5 page5;
+
+        public MainWindow() {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Creates the page in its field on first use, so the user comes back to the same page.
+        /// </summary>
+        private void Show<T>(ref T page) where T : Page, new() {
+            if (page == null) {
+                page = new T();
+            }
+            this.frame.Navigate(page);
+        }
+
+        private void Page1_Click(object sender, RoutedEventArgs e) {
+            this.Show(ref this.page1);
+        }
+
+        private void Page2_Click(object sender, RoutedEventArgs e) {
+            this.Show(ref this.page2);
+        }
+
+        private void Page3_Click(object sender, RoutedEventArgs e) {
+            this.Show(ref this.page3);
+        }
+
+        private void Page4_Click(object sender, RoutedEventArgs e) {
+            this.Show(ref this.page4);
+        }
+
+        private void Page5_Click(object sender, RoutedEventArgs e) {
+            this.Show(ref this.page5);
+        }
     }
 }

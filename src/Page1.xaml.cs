@@ -7,5 +7,9 @@ namespace WpfApp1
     /// Page1
     /// </summary>
     public partial class Page1 : System.Windows.Controls.Page {
+
+        public Page1() {
+            this.InitializeComponent();
+        }
     }
 }

@@ -7,5 +7,9 @@ namespace WpfApp1
     /// Page2
     /// </summary>
     public partial class Page2 : System.Windows.Controls.Page {
+
+        public Page2() {
+            this.InitializeComponent();
+        }
     }
 }

@@ -7,5 +7,9 @@ namespace WpfApp1
     /// Page3
     /// </summary>
     public partial class Page3 : System.Windows.Controls.Page {
+
+        public Page3() {
+            this.InitializeComponent();
+        }
     }
 }

@@ -154,6 +154,11 @@ namespace WpfApp1
     /// </summary>
     public partial class Page4 : System.Windows.Controls.Page {
 
+        public Page4() {
+            this.Instrumentos = new ObservableCollection<Instrumento>();
+            this.InitializeComponent();
+        }
+
         /// <summary>
         /// Stays null until Instrumentos is set, so a list bound to it shows no rows until then.
         /// </summary>

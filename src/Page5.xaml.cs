@@ -84,6 +84,11 @@ namespace WpfApp1
     /// </summary>
     public partial class Page5 : System.Windows.Controls.Page {
 
+        public Page5() {
+            this.Instrumentos_dl = new ObservableCollection<Instrumento_dl>();
+            this.InitializeComponent();
+        }
+
         /// <summary>
         /// Stays null until Instrumentos_dl is set, so a list bound to it shows no rows until then.
         /// </summary>
