@@ -26,7 +26,7 @@ namespace WpfApp1
         /// <summary>
         /// Creates the page in its field on first use, so the user comes back to the same page.
         /// </summary>
-        private void Show<T>(ref T page) where T : Page, new() {
+        private void ShowPage<T>(ref T page) where T : Page, new() {
             if (page == null) {
                 page = new T();
             }
@@ -34,23 +34,23 @@ namespace WpfApp1
         }
 
         private void Page1_Click(object sender, RoutedEventArgs e) {
-            this.Show(ref this.page1);
+            this.ShowPage(ref this.page1);
         }
 
         private void Page2_Click(object sender, RoutedEventArgs e) {
-            this.Show(ref this.page2);
+            this.ShowPage(ref this.page2);
         }
 
         private void Page3_Click(object sender, RoutedEventArgs e) {
-            this.Show(ref this.page3);
+            this.ShowPage(ref this.page3);
         }
 
         private void Page4_Click(object sender, RoutedEventArgs e) {
-            this.Show(ref this.page4);
+            this.ShowPage(ref this.page4);
         }
 
         private void Page5_Click(object sender, RoutedEventArgs e) {
-            this.Show(ref this.page5);
+            this.ShowPage(ref this.page5);
         }
     }
 }
